@@ -9,7 +9,7 @@ public class GirlInterface : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        anitr = this.GetComponent<Animator>();
+        anitr = GetComponent<Animator>();
         vol = 0;
     }
 
@@ -24,7 +24,7 @@ public class GirlInterface : MonoBehaviour
         }
         anitr.SetFloat("vol", vol);
         // At vol 7, animation plays twice as fast.
-        anitr.speed = (1 + vol / 7);
+        anitr.speed = 1 + vol / 7;
     }
 
     public void OnClick()
