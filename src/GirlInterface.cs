@@ -4,12 +4,12 @@ using UnityEngine.EventSystems;
 
 public class GirlInterface : MonoBehaviour
 {
-    Animator anitr;
+    Animator animator;
     float vol;
     // Start is called before the first frame update
     void Start()
     {
-        anitr = GetComponent<Animator>();
+        animator = GetComponent<Animator>();
         vol = 0;
     }
 
@@ -22,9 +22,9 @@ public class GirlInterface : MonoBehaviour
         {
             vol = 0;
         }
-        anitr.SetFloat("vol", vol);
+        animator.SetFloat("vol", vol);
         // At vol 7, animation plays twice as fast.
-        anitr.speed = 1 + vol / 7;
+        animator.speed = 1 + vol / 7;
     }
 
     public void OnClick()
